@@ -69,6 +69,7 @@ public class AdmobManager : MonoBehaviour
     {
         Debug.Log("RequestInterstitial");
         string id = "YOUR_ADMOB_AD_UNIT_ID";
+        interstitial?.Destroy();
         // Initialize an InterstitialAd.
         interstitial = new InterstitialAd(id);
         // Create an empty ad request.

@@ -42,6 +42,8 @@ public class InterstitialAd
     public bool IsLoaded() => Time.time >= readyAt;
 
     public void Show() => Console.WriteLine("Interstitial shown");
+
+    public void Destroy() { }
 }
 
 public class RewardBasedVideoAd { }

@@ -7,7 +7,7 @@ public class Object
 {
     public static void Destroy(Object obj) => Console.WriteLine("Destroyed");
 
-    // There are no scenes here, so nothing is unloaded.
+    // No scenes here to unload.
     public static void DontDestroyOnLoad(Object target) { }
 }
 
